@@ -97,6 +97,14 @@ namespace _4fachTimer
 				tauschgB = tbTauschSp3.Text;
 				tbTauschSp3.Text = tbTauschSp4.Text;
 				tbTauschSp4.Text = tauschgB;
+				Tausche(ref iMinAuaSp1, ref iMinAuaSp2);
+				Tausche(ref iMinAuaSp3, ref iMinAuaSp4);
+				Tausche(ref iSecAuaSp1, ref iSecAuaSp2);
+				Tausche(ref iSecAuaSp3, ref iSecAuaSp4);
+				Tausche(ref iMinTauschSp1, ref iMinTauschSp2);
+				Tausche(ref iMinTauschSp3, ref iMinTauschSp4);
+				Tausche(ref iSecTauschSp1, ref iSecTauschSp2);
+				Tausche(ref iSecTauschSp3, ref iSecTauschSp4);
 			}
 			else if (text == "rb13_24")
 			{
@@ -108,8 +116,8 @@ namespace _4fachTimer
 				gBxSp4.Text = tauschgB;
 
 				gBxSp1.Text = gBxSp1.Text.Replace('3', '1');
-				gBxSp2.Text = gBxSp2.Text.Replace('1', '3');
-				gBxSp3.Text = gBxSp3.Text.Replace('4', '2');
+				gBxSp2.Text = gBxSp2.Text.Replace('4', '2');
+				gBxSp3.Text = gBxSp3.Text.Replace('1', '3');
 				gBxSp4.Text = gBxSp4.Text.Replace('2', '4');
 
 				tauschgB = tbAuaSp1.Text;
@@ -125,7 +133,22 @@ namespace _4fachTimer
 				tauschgB = tbTauschSp2.Text;
 				tbTauschSp2.Text = tbTauschSp4.Text;
 				tbTauschSp4.Text = tauschgB;
+				Tausche(ref iMinAuaSp1, ref iMinAuaSp3);
+				Tausche(ref iMinAuaSp2, ref iMinAuaSp4);
+				Tausche(ref iSecAuaSp1, ref iSecAuaSp3);
+				Tausche(ref iSecAuaSp2, ref iSecAuaSp4);
+				Tausche(ref iMinTauschSp1, ref iMinTauschSp3);
+				Tausche(ref iMinTauschSp2, ref iMinTauschSp4);
+				Tausche(ref iSecTauschSp1, ref iSecTauschSp3);
+				Tausche(ref iSecTauschSp2, ref iSecTauschSp4);
 			}
+		}
+
+		private static void Tausche(ref int a, ref int b)
+		{
+			int c = a;
+			a = b;
+			b = c;
 		}
 
 		private void Form1_Load(object sender, EventArgs e)
@@ -331,31 +354,39 @@ namespace _4fachTimer
 		{
 			Form2 frmBTausch = new Form2();
 			frmBTausch.TheParentForm1 = this;
-			frmBTausch.Show();
 			if (gBxSp1.Text == "SPIELER AUF BAHN 1")
 			{
+				varSp1 = "";
 			}
 			else if (gBxSp1.Text.Substring(0, 4) == "BAHN")
 			{
+				varSp1 = gBxSp1.Text.Substring(10);
 			}
 			if (gBxSp2.Text == "SPIELER AUF BAHN 2")
 			{
+				varSp2 = "";
 			}
 			else if (gBxSp2.Text.Substring(0, 4) == "BAHN")
 			{
+				varSp2 = gBxSp2.Text.Substring(10);
 			}
 			if (gBxSp3.Text == "SPIELER AUF BAHN 3")
 			{
+				varSp3 = "";
 			}
 			else if (gBxSp3.Text.Substring(0, 4) == "BAHN")
 			{
+				varSp3 = gBxSp3.Text.Substring(10);
 			}
 			if (gBxSp4.Text == "SPIELER AUF BAHN 4")
 			{
+				varSp4 = "";
 			}
 			else if (gBxSp4.Text.Substring(0, 4) == "BAHN")
 			{
+				varSp4 = gBxSp4.Text.Substring(10);
 			}
+			frmBTausch.Show();
 		}
 
 		private void bgW_TauschSp1_DoWork(System.Object sender, DoWorkEventArgs e)
