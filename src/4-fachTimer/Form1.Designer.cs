@@ -1,6 +1,6 @@
 namespace _4fachTimer
 {
-	partial class Form1 : global::System.Windows.Forms.Form
+	partial class Form1
 	{
 		/// <summary>
 		/// Clean up any resources being used.
@@ -48,7 +48,7 @@ namespace _4fachTimer
 			this.gBxWechselSp4 = new System.Windows.Forms.GroupBox();
 			this.tbTauschSp4 = new System.Windows.Forms.TextBox();
 			this.btnTauschSp4 = new System.Windows.Forms.Button();
-			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.gBxVerletzt4 = new System.Windows.Forms.GroupBox();
 			this.tbAuaSp4 = new System.Windows.Forms.TextBox();
 			this.btnAuaSp4 = new System.Windows.Forms.Button();
 			this.btnHupeAus = new System.Windows.Forms.Button();
@@ -73,7 +73,7 @@ namespace _4fachTimer
 			this.gBxWechselSp3.SuspendLayout();
 			this.gBxSp4.SuspendLayout();
 			this.gBxWechselSp4.SuspendLayout();
-			this.groupBox1.SuspendLayout();
+			this.gBxVerletzt4.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// gBxSp1
@@ -310,7 +310,7 @@ namespace _4fachTimer
 			// gBxSp4
 			// 
 			this.gBxSp4.Controls.Add(this.gBxWechselSp4);
-			this.gBxSp4.Controls.Add(this.groupBox1);
+			this.gBxSp4.Controls.Add(this.gBxVerletzt4);
 			this.gBxSp4.Location = new System.Drawing.Point(630, 12);
 			this.gBxSp4.Name = "gBxSp4";
 			this.gBxSp4.Size = new System.Drawing.Size(200, 238);
@@ -351,16 +351,16 @@ namespace _4fachTimer
 			this.btnTauschSp4.UseVisualStyleBackColor = true;
 			this.btnTauschSp4.Click += new System.EventHandler(this.btnTauschSp4_Click);
 			// 
-			// groupBox1
+			// gBxVerletzt4
 			// 
-			this.groupBox1.Controls.Add(this.tbAuaSp4);
-			this.groupBox1.Controls.Add(this.btnAuaSp4);
-			this.groupBox1.Location = new System.Drawing.Point(14, 19);
-			this.groupBox1.Name = "groupBox1";
-			this.groupBox1.Size = new System.Drawing.Size(174, 96);
-			this.groupBox1.TabIndex = 1;
-			this.groupBox1.TabStop = false;
-			this.groupBox1.Text = "Verletzungspause";
+			this.gBxVerletzt4.Controls.Add(this.tbAuaSp4);
+			this.gBxVerletzt4.Controls.Add(this.btnAuaSp4);
+			this.gBxVerletzt4.Location = new System.Drawing.Point(14, 19);
+			this.gBxVerletzt4.Name = "gBxVerletzt4";
+			this.gBxVerletzt4.Size = new System.Drawing.Size(174, 96);
+			this.gBxVerletzt4.TabIndex = 1;
+			this.gBxVerletzt4.TabStop = false;
+			this.gBxVerletzt4.Text = "Verletzungspause";
 			// 
 			// tbAuaSp4
 			// 
@@ -500,8 +500,8 @@ namespace _4fachTimer
 			this.gBxSp4.ResumeLayout(false);
 			this.gBxWechselSp4.ResumeLayout(false);
 			this.gBxWechselSp4.PerformLayout();
-			this.groupBox1.ResumeLayout(false);
-			this.groupBox1.PerformLayout();
+			this.gBxVerletzt4.ResumeLayout(false);
+			this.gBxVerletzt4.PerformLayout();
 			this.ResumeLayout(false);
 
 		}
@@ -536,7 +536,7 @@ namespace _4fachTimer
 		private System.Windows.Forms.GroupBox gBxWechselSp4;
 		private System.Windows.Forms.TextBox tbTauschSp4;
 		private System.Windows.Forms.Button btnTauschSp4;
-		private System.Windows.Forms.GroupBox groupBox1;
+		private System.Windows.Forms.GroupBox gBxVerletzt4;
 		private System.Windows.Forms.TextBox tbAuaSp4;
 		private System.Windows.Forms.Button btnAuaSp4;
 		private System.Windows.Forms.Button btnHupeAus;
