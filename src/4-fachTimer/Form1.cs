@@ -7,7 +7,7 @@ namespace _4fachTimer
 {
 	public partial class Form1 : Form
 	{
-		private string sVariable;
+		private string sBahnWechsel;
 		private string sVarSp1;
 		private string sVarSp2;
 		private string sVarSp3;
@@ -20,10 +20,10 @@ namespace _4fachTimer
 
 		#region Methoden
 
-		public string variable
+		public string bahnWechsel
 		{
-			get { return sVariable; }
-			set { sVariable = value; }
+			get { return sBahnWechsel; }
+			set { sBahnWechsel = value; }
 		}
 		public string varSp1
 		{
@@ -67,7 +67,7 @@ namespace _4fachTimer
 
 		public void DoLabel(string text)
 		{
-			variable = text;
+			bahnWechsel = text;
 			string tauschgB = "";
 
 			if (text == "rb12_34")
