@@ -55,14 +55,12 @@ namespace _4fachTimer
 		}
 		private static string GBoxen(string s)
 		{
-			string value = s;
-
-			return value;
+			return s;
 		}
 
 		public void Zugriff(string str)
 		{
-			string value = GBoxen("test");
+			GBoxen("test");
 		}
 
 		public void DoLabel(string text)
