@@ -178,7 +178,7 @@ namespace _4fachTimer
 			thetooltip.SetToolTip(this.tbTauschSp4, "Rest-Auswechselzeit von Spieler 4");
 		}
 
-		private void btnAuaSp1_Click(object sender, System.EventArgs e)
+		private void btnAuaSp1_Click(object sender, EventArgs e)
 		{
 			if (bgW_AuaSp1.IsBusy == true)
 			{
@@ -197,7 +197,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnAuaSp2_Click(object sender, System.EventArgs e)
+		private void btnAuaSp2_Click(object sender, EventArgs e)
 		{
 			if (bgW_AuaSp2.IsBusy == true)
 			{
@@ -216,7 +216,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnAuaSp3_Click(object sender, System.EventArgs e)
+		private void btnAuaSp3_Click(object sender, EventArgs e)
 		{
 			if (bgW_AuaSp3.IsBusy == true)
 			{
@@ -235,7 +235,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnAuaSp4_Click(object sender, System.EventArgs e)
+		private void btnAuaSp4_Click(object sender, EventArgs e)
 		{
 			if (bgW_AuaSp4.IsBusy == true)
 			{
@@ -254,7 +254,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnTauschSp1_Click(object sender, System.EventArgs e)
+		private void btnTauschSp1_Click(object sender, EventArgs e)
 		{
 			if (bgW_TauschSp1.IsBusy == true)
 			{
@@ -263,7 +263,7 @@ namespace _4fachTimer
 			}
 			else
 			{
-				if ((iMinTauschSp1 != 0 || iSecTauschSp1 != 0))
+				if (iMinTauschSp1 != 0 || iSecTauschSp1 != 0)
 				{
 					bgW_TauschSp1.RunWorkerAsync();
 					btnTauschSp1.Text = sSpAwStop;
@@ -276,7 +276,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnTauschSp2_Click(object sender, System.EventArgs e)
+		private void btnTauschSp2_Click(object sender, EventArgs e)
 		{
 			if (bgW_TauschSp2.IsBusy == true)
 			{
@@ -285,7 +285,7 @@ namespace _4fachTimer
 			}
 			else
 			{
-				if ((iMinTauschSp2 != 0 || iSecTauschSp2 != 0))
+				if (iMinTauschSp2 != 0 || iSecTauschSp2 != 0)
 				{
 					bgW_TauschSp2.RunWorkerAsync();
 					btnTauschSp2.Text = sSpAwStop;
@@ -298,7 +298,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnTauschSp3_Click(object sender, System.EventArgs e)
+		private void btnTauschSp3_Click(object sender, EventArgs e)
 		{
 			if (bgW_TauschSp3.IsBusy == true)
 			{
@@ -307,7 +307,7 @@ namespace _4fachTimer
 			}
 			else
 			{
-				if ((iMinTauschSp3 != 0 || iSecTauschSp3 != 0))
+				if (iMinTauschSp3 != 0 || iSecTauschSp3 != 0)
 				{
 					bgW_TauschSp3.RunWorkerAsync();
 					btnTauschSp3.Text = sSpAwStop;
@@ -320,7 +320,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnTauschSp4_Click(object sender, System.EventArgs e)
+		private void btnTauschSp4_Click(object sender, EventArgs e)
 		{
 			if (bgW_TauschSp4.IsBusy == true)
 			{
@@ -329,7 +329,7 @@ namespace _4fachTimer
 			}
 			else
 			{
-				if ((iMinTauschSp4 != 0 || iSecTauschSp4 != 0))
+				if (iMinTauschSp4 != 0 || iSecTauschSp4 != 0)
 				{
 					bgW_TauschSp4.RunWorkerAsync();
 					btnTauschSp4.Text = sSpAwStop;
@@ -342,13 +342,13 @@ namespace _4fachTimer
 			}
 		}
 
-		private void btnHupeAus_Click(object sender, System.EventArgs e)
+		private void btnHupeAus_Click(object sender, EventArgs e)
 		{
 			btnHupeAus.BackColor = SystemColors.Control;
 			sHupeBgW = "aus";
 		}
 
-		private void btnBahnenTauschen_Click(object sender, System.EventArgs e)
+		private void btnBahnenTauschen_Click(object sender, EventArgs e)
 		{
 			Form2 frmBTausch = new Form2();
 			frmBTausch.TheParentForm1 = this;
@@ -387,20 +387,20 @@ namespace _4fachTimer
 			frmBTausch.Show();
 		}
 
-		private void bgW_TauschSp1_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_TauschSp1_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_TauschSp1.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecTauschSp1 == 0 && iMinTauschSp1 > 0))
+					if (iSecTauschSp1 == 0 && iMinTauschSp1 > 0)
 					{
 						iSecTauschSp1 = 60;
-						iMinTauschSp1 = (iMinTauschSp1 - 1);
+						iMinTauschSp1 = iMinTauschSp1 - 1;
 					}
-					iSecTauschSp1 = (iSecTauschSp1 - 1);
-					if ((iMinTauschSp1 == 0 && iSecTauschSp1 == 0))
+					iSecTauschSp1 = iSecTauschSp1 - 1;
+					if (iMinTauschSp1 == 0 && iSecTauschSp1 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -419,20 +419,20 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_TauschSp2_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_TauschSp2_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_TauschSp2.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecTauschSp2 == 0 && iMinTauschSp2 > 0))
+					if (iSecTauschSp2 == 0 && iMinTauschSp2 > 0)
 					{
 						iSecTauschSp2 = 60;
-						iMinTauschSp2 = (iMinTauschSp2 - 1);
+						iMinTauschSp2 = iMinTauschSp2 - 1;
 					}
-					iSecTauschSp2 = (iSecTauschSp2 - 1);
-					if ((iMinTauschSp2 == 0 && iSecTauschSp2 == 0))
+					iSecTauschSp2 = iSecTauschSp2 - 1;
+					if (iMinTauschSp2 == 0 && iSecTauschSp2 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -451,20 +451,20 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_TauschSp3_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_TauschSp3_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_TauschSp3.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecTauschSp3 == 0 && iMinTauschSp3 > 0))
+					if (iSecTauschSp3 == 0 && iMinTauschSp3 > 0)
 					{
 						iSecTauschSp3 = 60;
-						iMinTauschSp3 = (iMinTauschSp3 - 1);
+						iMinTauschSp3 = iMinTauschSp3 - 1;
 					}
-					iSecTauschSp3 = (iSecTauschSp3 - 1);
-					if ((iMinTauschSp3 == 0 && iSecTauschSp3 == 0))
+					iSecTauschSp3 = iSecTauschSp3 - 1;
+					if (iMinTauschSp3 == 0 && iSecTauschSp3 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -483,20 +483,20 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_TauschSp4_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_TauschSp4_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_TauschSp4.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecTauschSp4 == 0 && iMinTauschSp4 > 0))
+					if (iSecTauschSp4 == 0 && iMinTauschSp4 > 0)
 					{
 						iSecTauschSp4 = 60;
-						iMinTauschSp4 = (iMinTauschSp4 - 1);
+						iMinTauschSp4 = iMinTauschSp4 - 1;
 					}
-					iSecTauschSp4 = (iSecTauschSp4 - 1);
-					if ((iMinTauschSp4 == 0 && iSecTauschSp4 == 0))
+					iSecTauschSp4 = iSecTauschSp4 - 1;
+					if (iMinTauschSp4 == 0 && iSecTauschSp4 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -515,20 +515,20 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_AuaSp1_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_AuaSp1_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_AuaSp1.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecAuaSp1 == 0 && iMinAuaSp1 > 0))
+					if (iSecAuaSp1 == 0 && iMinAuaSp1 > 0)
 					{
 						iSecAuaSp1 = 60;
-						iMinAuaSp1 = (iMinAuaSp1 - 1);
+						iMinAuaSp1 = iMinAuaSp1 - 1;
 					}
-					iSecAuaSp1 = (iSecAuaSp1 - 1);
-					if ((iMinAuaSp1 == 0 && iSecAuaSp1 == 0))
+					iSecAuaSp1 = iSecAuaSp1 - 1;
+					if (iMinAuaSp1 == 0 && iSecAuaSp1 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -547,20 +547,20 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_AuaSp2_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_AuaSp2_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_AuaSp2.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecAuaSp2 == 0 && iMinAuaSp2 > 0))
+					if (iSecAuaSp2 == 0 && iMinAuaSp2 > 0)
 					{
 						iSecAuaSp2 = 60;
-						iMinAuaSp2 = (iMinAuaSp2 - 1);
+						iMinAuaSp2 = iMinAuaSp2 - 1;
 					}
-					iSecAuaSp2 = (iSecAuaSp2 - 1);
-					if ((iMinAuaSp2 == 0 && iSecAuaSp2 == 0))
+					iSecAuaSp2 = iSecAuaSp2 - 1;
+					if (iMinAuaSp2 == 0 && iSecAuaSp2 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -579,20 +579,20 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_AuaSp3_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_AuaSp3_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_AuaSp3.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecAuaSp3 == 0 && iMinAuaSp3 > 0))
+					if (iSecAuaSp3 == 0 && iMinAuaSp3 > 0)
 					{
 						iSecAuaSp3 = 60;
-						iMinAuaSp3 = (iMinAuaSp3 - 1);
+						iMinAuaSp3 = iMinAuaSp3 - 1;
 					}
-					iSecAuaSp3 = (iSecAuaSp3 - 1);
-					if ((iMinAuaSp3 == 0 && iSecAuaSp3 == 0))
+					iSecAuaSp3 = iSecAuaSp3 - 1;
+					if (iMinAuaSp3 == 0 && iSecAuaSp3 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -611,20 +611,20 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_AuaSp4_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_AuaSp4_DoWork(object sender, DoWorkEventArgs e)
 		{
 			while (bgW_AuaSp4.CancellationPending != true)
 			{
 				System.Threading.Thread.Sleep(1000);
 				this.Invoke(new Action(() =>
 				{
-					if ((iSecAuaSp4 == 0 && iMinAuaSp4 > 0))
+					if (iSecAuaSp4 == 0 && iMinAuaSp4 > 0)
 					{
 						iSecAuaSp4 = 60;
-						iMinAuaSp4 = (iMinAuaSp4 - 1);
+						iMinAuaSp4 = iMinAuaSp4 - 1;
 					}
-					iSecAuaSp4 = (iSecAuaSp4 - 1);
-					if ((iMinAuaSp4 == 0 && iSecAuaSp4 == 0))
+					iSecAuaSp4 = iSecAuaSp4 - 1;
+					if (iMinAuaSp4 == 0 && iSecAuaSp4 == 0)
 					{
 						btnHupeAus.BackColor = Color.Green;
 						if (bgW_Hupe.IsBusy != true)
@@ -643,7 +643,7 @@ namespace _4fachTimer
 			}
 		}
 
-		private void bgW_Hupe_DoWork(System.Object sender, DoWorkEventArgs e)
+		private void bgW_Hupe_DoWork(object sender, DoWorkEventArgs e)
 		{
 			Console.Beep(1200, 500);
 		}
